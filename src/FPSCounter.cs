@@ -43,7 +43,7 @@ public class FPSCounter : MonoBehaviour
         if (FindObjectsOfType<AI>().Length == 0)
         {
             // Time.timeScale is global and survives the level load.
-            Time.timeScale = 0;
+            Time.timeScale = 1;
 
             //loads level below this one it if it is the last level return to first level
             int level = Application.loadedLevel >= Application.levelCount - 1 ? 0 : Application.loadedLevel + 1;
